@@ -13,14 +13,14 @@ namespace StrukturaVozilo
             public int snagaMotora;
             public bool motorUkljucen;
 
-            public void PodesiSnagu(int p1)
+            public void PodesiSnagu(int snaga)
             {
-                snagaMotora = p1;
+                snagaMotora = snaga;
             }
 
-            public void UkljuciMotor(bool p2)
+            public void UkljuciMotor(bool ukljucen)
             {
-                motorUkljucen = p2;
+                motorUkljucen = ukljucen;
             }
         }
 
