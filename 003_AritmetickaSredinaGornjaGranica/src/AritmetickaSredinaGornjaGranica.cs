@@ -16,7 +16,7 @@ namespace AritmetickaSredinaGornjaGranica {
             } while (sum < gornja_granica);
 
             // Casting before dividing keeps the fraction: sum 7 over 2 entries gives 3.5, not 3.
-            double arit_sredina = (double)sum / (double)counter;
+            double arit_sredina = (double)sum / counter;
             Console.WriteLine("Aritmeticka sredina ucitanih brojeva je " + arit_sredina);
             Console.ReadKey();
         }

@@ -12,7 +12,6 @@ namespace Zbrajanje
 
             drugiPribrojnik = prviPribrojnik;
 
-            prviPribrojnik = prviPribrojnik;
             Console.Write("Unesite prvi pribrojnik >> ");
             // Convert.ToInt32 throws FormatException on non-numeric text and OverflowException
             // outside the int range; a null line from closed input gives 0.

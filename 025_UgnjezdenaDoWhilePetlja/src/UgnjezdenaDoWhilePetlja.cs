@@ -15,7 +15,7 @@ namespace UgnjezdenaDoWhilePetlja
                 {
                     // Each row prints ten products, e.g. row 3 gives 3 6 9 … 30, each followed by
                     // a space.
-                    Console.Write(a * b + " "); ;
+                    Console.Write(a * b + " ");
                     ++b;
                 }
                 while (b < 11);

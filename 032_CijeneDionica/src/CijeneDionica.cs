@@ -24,7 +24,7 @@ namespace CijeneDionica
             // izračun postotka dobitka
             postotakDobiti = ((dobit / kupovnaCijena) * 100);
 
-            // blank li
+            // blank line
             Console.WriteLine("\n");
 
             // prikaz informacija u više redaka
@@ -33,7 +33,7 @@ namespace CijeneDionica
             Console.WriteLine("Dobit iznosi " + dobit + " HRK");
             Console.WriteLine("U postocima je dobit " + postotakDobiti + " %");
 
-            // blank li
+            // blank line
             Console.WriteLine("\n");
 
             // prikaz informacija van više redaka
