@@ -18,9 +18,9 @@ namespace UnosPodataka
             // Gets the rest of the line after the three characters; if that rest is empty, the
             // conversions throw.
             string temp = Console.ReadLine();
-            Int32 cijeliBroj = Convert.ToInt32(Convert.ToDouble(temp));
-            Int64 broj = Convert.ToInt64(Convert.ToDouble(temp));
             double realanBroj = Convert.ToDouble(temp);
+            Int32 cijeliBroj = Convert.ToInt32(realanBroj);
+            Int64 broj = Convert.ToInt64(realanBroj);
 
             Console.ReadLine();
 
